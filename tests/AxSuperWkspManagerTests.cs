@@ -36,9 +36,10 @@ namespace AxSuperWkspManagerLib.Tests
             wrapper.ActiveTab = 3;
             wrapper.SortOrder = (seSortOrder)1;
 
-            Assert.Equal(new object[] { true, false, true, false, true, (seTabLocation)2, 3, (seSortOrder)1 },
+            object[] expected = new object[] { true, false, true, false, true, (seTabLocation)2, 3, (seSortOrder)1 };
+            Assert.Equal(expected,
                 new object[] { control.DataTab, control.MapTab, control.LayoutTab, control.ResourceTab, control.SenceTab, control.TapLocation, control.ActiveTab, control.SortOrder });
-            Assert.Equal(new object[] { true, false, true, false, true, (seTabLocation)2, 3, (seSortOrder)1 },
+            Assert.Equal(expected,
                 new object[] { wrapper.DataTab, wrapper.MapTab, wrapper.LayoutTab, wrapper.ResourceTab, wrapper.SenceTab, wrapper.TapLocation, wrapper.ActiveTab, wrapper.SortOrder });
         }
 
