@@ -60,7 +60,7 @@ namespace AxSuperWkspManagerLib
                 // disconnect the same subscription later. If this throws, the exception is
                 // swallowed and none of the events on this class will fire, but the control still
                 // loads.
-                cookie = new AxHost.ConnectionPointCookie((object)ocx, (object)eventMulticaster, typeof(SuperWkspManagerLib._DSuperWkspManagerEvents));
+                cookie = new AxHost.ConnectionPointCookie(ocx, eventMulticaster, typeof(SuperWkspManagerLib._DSuperWkspManagerEvents));
             }
             catch (Exception)
             {
@@ -353,8 +353,7 @@ namespace AxSuperWkspManagerLib
                 throw new AxHost.InvalidActiveXStateException("Connect", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // Called only after the null check above, so a missing control never reaches COM.
-            bool returnValue = this.ocx.Connect(objSuperworkspace);
-            return returnValue;
+            return this.ocx.Connect(objSuperworkspace);
         }
 
         /// <summary>
@@ -392,8 +391,7 @@ namespace AxSuperWkspManagerLib
             {
                 throw new AxHost.InvalidActiveXStateException("get_TreeView", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            SuperMapLib.soTreeView returnValue = this.ocx.get_TreeView(nIndex);
-            return returnValue;
+            return this.ocx.get_TreeView(nIndex);
         }
 
         /// <summary>
