@@ -31,8 +31,7 @@ namespace AxSuperWkspManagerLib
         
         public virtual void ReadyStateChange()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnReadyStateChange(parent, e);
+            parent.RaiseOnReadyStateChange(parent, new System.EventArgs());
         }
         
         /// <summary>
@@ -43,32 +42,27 @@ namespace AxSuperWkspManagerLib
         {
             // The event object is read-only toward the component. Nothing is copied back after the
             // handlers run, unlike the key and label-edit events.
-            _DSuperWkspManagerEvents_MouseDownEvent e = new _DSuperWkspManagerEvents_MouseDownEvent(button, shift, x, y);             
-            parent.RaiseOnMouseDownEvent(parent, e);
+            parent.RaiseOnMouseDownEvent(parent, new _DSuperWkspManagerEvents_MouseDownEvent(button, shift, x, y));
         }
         
         public virtual void MouseMove(short button, short shift, int x, int y)
         {
-            _DSuperWkspManagerEvents_MouseMoveEvent e = new _DSuperWkspManagerEvents_MouseMoveEvent(button, shift, x, y);             
-            parent.RaiseOnMouseMoveEvent(parent, e);
+            parent.RaiseOnMouseMoveEvent(parent, new _DSuperWkspManagerEvents_MouseMoveEvent(button, shift, x, y));
         }
         
         public virtual void MouseUp(short button, short shift, int x, int y)
         {
-            _DSuperWkspManagerEvents_MouseUpEvent e = new _DSuperWkspManagerEvents_MouseUpEvent(button, shift, x, y);             
-            parent.RaiseOnMouseUpEvent(parent, e);
+            parent.RaiseOnMouseUpEvent(parent, new _DSuperWkspManagerEvents_MouseUpEvent(button, shift, x, y));
         }
         
         public virtual void Click()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnClickEvent(parent, e);
+            parent.RaiseOnClickEvent(parent, new System.EventArgs());
         }
         
         public virtual void DblClick()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnDblClick(parent, e);
+            parent.RaiseOnDblClick(parent, new System.EventArgs());
         }
         
         /// <summary>
@@ -107,26 +101,22 @@ namespace AxSuperWkspManagerLib
         /// </summary>
         public virtual void LClick(SuperMapLib.seSelectedItemFlag nFlag, string strSelected, string strParent)
         {
-            _DSuperWkspManagerEvents_LClickEvent e = new _DSuperWkspManagerEvents_LClickEvent(nFlag, strSelected, strParent);             
-            parent.RaiseOnLClick(parent, e);
+            parent.RaiseOnLClick(parent, new _DSuperWkspManagerEvents_LClickEvent(nFlag, strSelected, strParent));
         }
         
         public virtual void RClick(SuperMapLib.seSelectedItemFlag nFlag, string strSelected, string strParent)
         {
-            _DSuperWkspManagerEvents_RClickEvent e = new _DSuperWkspManagerEvents_RClickEvent(nFlag, strSelected, strParent);             
-            parent.RaiseOnRClick(parent, e);
+            parent.RaiseOnRClick(parent, new _DSuperWkspManagerEvents_RClickEvent(nFlag, strSelected, strParent));
         }
         
         public virtual void LDbClick(SuperMapLib.seSelectedItemFlag nFlag, string strSelected, string strParent)
         {
-            _DSuperWkspManagerEvents_LDbClickEvent e = new _DSuperWkspManagerEvents_LDbClickEvent(nFlag, strSelected, strParent);             
-            parent.RaiseOnLDbClick(parent, e);
+            parent.RaiseOnLDbClick(parent, new _DSuperWkspManagerEvents_LDbClickEvent(nFlag, strSelected, strParent));
         }
         
         public virtual void ActiveTabChanged(int index)
         {
-            _DSuperWkspManagerEvents_ActiveTabChangedEvent e = new _DSuperWkspManagerEvents_ActiveTabChangedEvent(index);             
-            parent.RaiseOnActiveTabChanged(parent, e);
+            parent.RaiseOnActiveTabChanged(parent, new _DSuperWkspManagerEvents_ActiveTabChangedEvent(index));
         }
         
         public virtual void BeforeLabelEdit(ref bool bCancel)
@@ -154,32 +144,27 @@ namespace AxSuperWkspManagerLib
         /// </summary>
         public virtual void Collapsed(SuperMapLib.soTreeNode objNode)
         {
-            _DSuperWkspManagerEvents_CollapsedEvent e = new _DSuperWkspManagerEvents_CollapsedEvent(objNode);             
-            parent.RaiseOnCollapsed(parent, e);
+            parent.RaiseOnCollapsed(parent, new _DSuperWkspManagerEvents_CollapsedEvent(objNode));
         }
         
         public virtual void Expanded(SuperMapLib.soTreeNode objNode)
         {
-            _DSuperWkspManagerEvents_ExpandedEvent e = new _DSuperWkspManagerEvents_ExpandedEvent(objNode);             
-            parent.RaiseOnExpanded(parent, e);
+            parent.RaiseOnExpanded(parent, new _DSuperWkspManagerEvents_ExpandedEvent(objNode));
         }
         
         public virtual void NodeCheck(SuperMapLib.soTreeNode objNode)
         {
-            _DSuperWkspManagerEvents_NodeCheckEvent e = new _DSuperWkspManagerEvents_NodeCheckEvent(objNode);             
-            parent.RaiseOnNodeCheck(parent, e);
+            parent.RaiseOnNodeCheck(parent, new _DSuperWkspManagerEvents_NodeCheckEvent(objNode));
         }
         
         public virtual void NodeClick(SuperMapLib.soTreeNode objNode)
         {
-            _DSuperWkspManagerEvents_NodeClickEvent e = new _DSuperWkspManagerEvents_NodeClickEvent(objNode);             
-            parent.RaiseOnNodeClick(parent, e);
+            parent.RaiseOnNodeClick(parent, new _DSuperWkspManagerEvents_NodeClickEvent(objNode));
         }
         
         public virtual void AfterRefresh()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnAfterRefresh(parent, e);
+            parent.RaiseOnAfterRefresh(parent, new System.EventArgs());
         }
     }
     
